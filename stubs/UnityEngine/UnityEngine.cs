@@ -10,7 +10,7 @@ namespace UnityEngine {
 		public string name;
 		internal static List<Component> live = new List<Component>();
 
-		// No scene is ever loaded here, so there is nothing to keep the object from.
+		// Nothing to do: no scene is ever loaded here.
 		public static void DontDestroyOnLoad(Object target){
 		}
 
