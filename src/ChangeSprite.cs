@@ -21,6 +21,6 @@ public class ChangeSprite : MonoBehaviour {
 
 		// Shows the sprite at current, then advances; current starts at 0.
 		this.gameObject.GetComponent<SpriteRenderer> ().sprite = setOfSprites [current];
-		current++;
+		current = (current + 1) % setOfSprites.Length;
 	}
 }

@@ -15,6 +15,8 @@ public class ScriptTests {
 		Assert.Same(sprites[0], renderer.sprite);
 		change.ChangeNextSprite();
 		Assert.Same(sprites[1], renderer.sprite);
+		change.ChangeNextSprite();
+		Assert.Same(sprites[0], renderer.sprite);
 		change.Change();
 		Assert.Same(change.sp, renderer.sprite);
 	}
