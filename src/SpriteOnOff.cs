@@ -28,7 +28,7 @@ public class SpriteOnOff : MonoBehaviour {
  /// second, it stays hidden 1.3 seconds and visible 0.3.
  /// </summary>
  public IEnumerator ChangeSprite(){
-     while(true==true){
+     while(true){
          
      
       if(this.gameObject.GetComponent<SpriteRenderer>()!=null){
